@@ -1,0 +1,6 @@
+namespace RalleLor.TMS.CommonLibrary
+{
+    public class UI
+    {
+    }
+}
