@@ -1,7 +1,5 @@
 using FluentNHibernate.Mapping;
 using RalleLor.TMS.CommonLibrary.Admin.Models;
-using RalleLor.TMS.CommonLibrary.AuditWorkingPlan;
-using RalleLor.TMS.CommonLibrary.POS.Models;
 using System;
 
 namespace RalleLor.TMS.CommonLibrary.Validation

@@ -1,4 +1,3 @@
-using RalleLor.TMS.CommonLibrary.DataBaseDAO;
 
 namespace RalleLor.TMS.CommonLibrary.Admin.Models
 {

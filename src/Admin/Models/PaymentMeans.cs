@@ -1,6 +1,5 @@
 using FluentNHibernate.Mapping;
 using System;
-using RalleLor.TMS.CommonLibrary.DataBaseDAO;
 using System.Linq.Expressions;
 
 namespace RalleLor.TMS.CommonLibrary.Admin.Models

@@ -1,5 +1,4 @@
 using FluentNHibernate.Mapping;
-using RalleLor.TMS.CommonLibrary.DataBaseDAO;
 
 namespace RalleLor.TMS.CommonLibrary.Admin.Models
 {

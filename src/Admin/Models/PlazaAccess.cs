@@ -1,4 +1,3 @@
-using RalleLor.TMS.CommonLibrary.DataBaseDAO;
 using FluentNHibernate.Mapping;
 
 namespace RalleLor.TMS.CommonLibrary.Admin.Models

@@ -1,7 +1,7 @@
 using FluentNHibernate.Cfg.Db;
 using System;
 using FluentNHibernate.Cfg;
-using Helper;
+using static RalleLor.TMS.CommonLibrary.Helper;
 using NHibernate.Tool.hbm2ddl;
 using NHibernate;
 using NHibernate.Cfg;

@@ -1,5 +1,4 @@
 using RalleLor.TMS.CommonLibrary.Admin.Models;
-using RalleLor.TMS.CommonLibrary.UserManagement.Masters;
 using System;
 
 namespace RalleLor.TMS.CommonLibrary.FaultMonitoring.Models

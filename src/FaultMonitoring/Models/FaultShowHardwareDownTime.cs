@@ -1,4 +1,3 @@
-using RalleLor.TMS.CommonLibrary.UserManagement.Masters;
 using System;
 
 namespace RalleLor.TMS.CommonLibrary.FaultMonitoring.Models

@@ -27,7 +27,7 @@ namespace LaneToServerDataSynchronization.Helper
         /// </summary>
         /// <param name="message"></param>
         /// 
-        public static void WriteLog(string message, bool IsSuccess, int OpertionType = 0)
+        public static void WriteLog(string message, bool IsSuccess = false, int OpertionType = 0)
         {
             try
             {

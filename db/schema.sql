@@ -1,0 +1,1 @@
+-- Tables of the tms database, loaded by db/start. Each statement can run again.
