@@ -35,7 +35,6 @@ namespace RalleLor.TMS.CommonLibrary.POS
 			Id(x => x.CardNo).GeneratedBy.Assigned();
 			Map(x => x.ProjectID);
 			Map(x => x.PlazaID);
-			Map(x => x.CardNo);
 			Map(x => x.CardNoStatus);
 			Map(x => x.CPlazaID);
 			Map(x => x.AddedBy);

@@ -20,7 +20,6 @@ namespace RalleLor.TMS.CommonLibrary.Validation
             Map(x => x.PlazaID);
             Map(x => x.OperationShiftNumber);
             Map(x => x.LaneTransactionNumber);
-            Map(x => x.HTransactionNumber);
             Map(x => x.AuditClassID);
             Map(x => x.AuditSubClassID);
             Map(x => x.AuditAmount);

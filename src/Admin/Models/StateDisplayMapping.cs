@@ -28,8 +28,7 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
                 // Fetch.Join loads the country columns in the same select as the state.
                 m.Fetch.Join();
                 m.KeyColumn("CountryID");
-                m.Map(t => t.StateName).Column("Description").Nullable();
-                m.Map(t => t.CountryName).Nullable();
+                m.Map(t => t.CountryName).Column("Description").Nullable();
             });
         }
     }

@@ -80,7 +80,6 @@ namespace RalleLor.TMS.CommonLibrary.Configuration.Models
             Map(x => x.status);
             Map(x => x.Active);
             Map(x => x.AddedBy);
-            Map(x => x.AddedDate);
             Map(x => x.isApproved);
             Map(x => x.ApprovedDate);
             Map(x => x.ApprovedBy);
