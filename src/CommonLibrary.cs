@@ -13,7 +13,7 @@ namespace RalleLor.TMS.CommonLibrary
     using RalleLor.TMS.CommonLibrary.TAMS.Models;
     using static Helper;
 
-    public class CommonLibrary
+    public class CommonLibrary : ICommonLibrary
     {
         private readonly string ENCRYPTION_KEY = "ENCRYPTION_KEY_PLACEHOLDER";
 
@@ -241,6 +241,24 @@ namespace RalleLor.TMS.CommonLibrary
             catch (Exception ex)
             {
             }
+        }
+
+        /// <summary>
+        /// The static WriteLog writes through NHibernateHelper, so connectingString goes unused.
+        /// </summary>
+        void ICommonLibrary.WriteLog(string connectingString, LogType logType, string pageName, string userInfo)
+        {
+            WriteLog(logType, pageName, userInfo);
+        }
+
+        bool ICommonLibrary.CreateFolder(string folderPath)
+        {
+            return CreateFolder(folderPath);
+        }
+
+        bool ICommonLibrary.CreateFile(string folderPath, string fileName)
+        {
+            return CreateFile(folderPath, fileName);
         }
 
         public static bool CreateFolder(string folderPath)

@@ -77,6 +77,19 @@ namespace RalleLor.TMS.CommonLibrary.Tests
         }
 
         [Fact]
+        public void WriteLogThroughTheInterfaceWritesTheFileLineAndTheRow()
+        {
+            DeleteLogRows("Lane Config page");
+            ICommonLibrary library = new CommonLibrary();
+
+            library.WriteLog("unused", LogType.Update_OK, "Lane Config", "user 9");
+
+            string events = File.ReadAllText(Path.Combine(folder, "Event_Log_" + DateTime.Now.ToString("dd_MM_yyyy") + ".log"));
+            Assert.Contains("\tLane Config page updated successfully. \t[Login Info:: user 9]", events);
+            Assert.Equal("user 9", LogRows("Lane Config page").Single()[3]);
+        }
+
+        [Fact]
         public void GetLogMessageNamesThePageAndWhatHappened()
         {
             var expected = new Dictionary<LogType, string>
