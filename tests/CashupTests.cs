@@ -47,7 +47,8 @@ namespace RalleLor.TMS.CommonLibrary.Tests
             var moved = Assert.Single(history);
             Assert.Equal(new object[] { 501L, 3, 4, 120.50m }, new object[] { moved.TCUPHID, moved.LaneID, moved.ShiftID, moved.CPAmount });
             // Read as rows, not entities: two lines moved within one millisecond share their key, AddedDate.
-            var lines = session.CreateSQLQuery("SELECT DeniminationID, TCUPHHID, TCUPFID FROM TAMSCashupProcessFHistory WHERE ProjectID = 77 ORDER BY DeniminationID")
+            var lines = session.CreateSQLQuery("SELECT DeniminationID, TCUPHHID, TCUPFID FROM TAMSCashupProcessFHistory WHERE ProjectID = :project ORDER BY DeniminationID")
+                .SetParameter("project", Project)
                 .List<object[]>();
             Assert.Equal(new object[] { 1, moved.TCUPHHID, long.Parse(moved.TCUPHHID + "1") }, lines[0]);
             Assert.Equal(new object[] { 2, moved.TCUPHHID, long.Parse(moved.TCUPHHID + "2") }, lines[1]);
@@ -66,7 +67,8 @@ namespace RalleLor.TMS.CommonLibrary.Tests
             new CommonLibrary().CashupProcessHistory("WHERE ProjectID = 77 AND TCUPHID = 999", 9, "Cashup", "moved", session);
 
             Assert.Equal("Failed to update Cashup page. No records found", LoggingTests.LogRows("Failed to update Cashup page.").Single()[2]);
-            Assert.Equal(0L, session.CreateSQLQuery("SELECT COUNT(*) FROM TAMSCashupProcessHHistory WHERE ProjectID = 77").UniqueResult<long>());
+            Assert.Equal(0L, session.CreateSQLQuery("SELECT COUNT(*) FROM TAMSCashupProcessHHistory WHERE ProjectID = :project")
+                .SetParameter("project", Project).UniqueResult<long>());
         }
 
         private static ManualCashupProcessHeader Header(long tcuphid, DateTime addedDate)

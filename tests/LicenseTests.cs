@@ -39,8 +39,11 @@ namespace RalleLor.TMS.CommonLibrary.Tests
 
             string mac = License.GetIpAndMac("127.0.0.1").Split('|')[1];
             session.CreateSQLQuery("INSERT INTO license (ProjectCode, PlazaCode, ModuleName, Ip, Mac, LicenseKey, Status) " +
-                    "VALUES ('P1', 'P1', :moduleName, '127.0.0.1', :mac, :key, 1)")
+                    "VALUES (:code, :code, :moduleName, :ip, :mac, :key, :status)")
+                .SetParameter("code", "P1")
                 .SetParameter("moduleName", moduleName)
+                .SetParameter("ip", "127.0.0.1")
+                .SetParameter("status", 1)
                 .SetParameter("mac", mac)
                 .SetParameter("key", new CommonLibrary().Encrypt("not a licence"))
                 .ExecuteUpdate();
