@@ -446,6 +446,7 @@ namespace RalleLor.TMS.CommonLibrary
                 }
                 logMessage.AppendLine().AppendFormat("{0} update tams cp id with consolidate id", DateTime.Now.ToString("HH:mm:ss.fff"));
                 WriteLog(LogType.Save_OK, moduleName, "", successMessage, 1);
+                return true;
             }
             else
             {

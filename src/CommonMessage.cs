@@ -64,7 +64,7 @@ namespace RalleLor.TMS.CommonLibrary
         {
             get
             {
-                return "[{\"status\": \"success\", \"Message\":\"" + _CustomMessage + "\"}]";
+                return "[{\"status\": \"success\", \"Message\":" + Newtonsoft.Json.JsonConvert.ToString(_CustomMessage) + "}]";
             }
             set
             {

@@ -27,7 +27,7 @@ namespace RalleLor.TMS.CommonLibrary
 
         public static DataSet Get(string connectionstring, string spName, string inputParam = "", bool dataset = true)
         {
-            return new DataSet();
+            return new DataSet { Tables = { new DataTable() } };
         }
 
         #endregion

@@ -39,7 +39,7 @@ namespace RalleLor.TMS.CommonLibrary.Tests
             session.Flush();
             session.Clear();
 
-            new CommonLibrary().CashupProcessHistory("WHERE ProjectID = 77 AND TCUPHID = 501", 9, "Cashup", "moved", session);
+            Assert.True(new CommonLibrary().CashupProcessHistory("WHERE ProjectID = 77 AND TCUPHID = 501", 9, "Cashup", "moved", session));
             session.Flush();
             session.Clear();
 
@@ -64,7 +64,7 @@ namespace RalleLor.TMS.CommonLibrary.Tests
         {
             LoggingTests.DeleteLogRows("Failed to update Cashup page.");
 
-            new CommonLibrary().CashupProcessHistory("WHERE ProjectID = 77 AND TCUPHID = 999", 9, "Cashup", "moved", session);
+            Assert.False(new CommonLibrary().CashupProcessHistory("WHERE ProjectID = 77 AND TCUPHID = 999", 9, "Cashup", "moved", session));
 
             Assert.Equal("Failed to update Cashup page. No records found", LoggingTests.LogRows("Failed to update Cashup page.").Single()[2]);
             Assert.Equal(0L, session.CreateSQLQuery("SELECT COUNT(*) FROM TAMSCashupProcessHHistory WHERE ProjectID = :project")

@@ -1,6 +1,7 @@
 namespace RalleLor.TMS.CommonLibrary.Tests
 {
     using System;
+    using System.IO;
     using System.Linq;
     using FluentNHibernate.Cfg;
     using FluentNHibernate.Cfg.Db;
@@ -76,6 +77,7 @@ namespace RalleLor.TMS.CommonLibrary.Tests
                 Helper.LaneDbConfig.LaneDbConString = "Server={0};Port=" + server.Port + ";Database={1};Uid={2};Pwd={3};";
 
                 var lane = new NHibernateHelperLane(server.Server, server.Database, false);
+                Assert.True(lane.VerifySession(true));
                 using (var session = lane.OpenSession())
                 {
                     Assert.StartsWith("LANE_DB_USER@", CurrentUser(session));
@@ -102,6 +104,7 @@ namespace RalleLor.TMS.CommonLibrary.Tests
                 Helper.Config.ConString = where + "Uid={0};Pwd={1};";
 
                 var db = new DB();
+                Assert.True(db.VerifySession(true) && db.VerifySession(false));
                 using (var local = db.OpenSession())
                 using (var remote = db.OpenSession(false))
                 {
@@ -114,6 +117,47 @@ namespace RalleLor.TMS.CommonLibrary.Tests
                 ConfigHelper.Config.LocalConString = localConString;
                 Helper.Config.ConString = conString;
             }
+        }
+
+        [Fact]
+        public void DbLogsAServerItCannotReachAndDoesNotVerifyIt()
+        {
+            var server = new MySqlConnectionStringBuilder(TestDatabase.ConString);
+            var localConString = ConfigHelper.Config.LocalConString;
+            var conString = Helper.Config.ConString;
+            string drive = ConfigHelper.Config.Drive;
+            string seperator = ConfigHelper.Config.Seperator;
+            string relative = "sync-" + Guid.NewGuid().ToString("N");
+            try
+            {
+                string where = "Server=" + server.Server + ";Port=" + server.Port + ";Database=" + server.Database + ";";
+                ConfigHelper.Config.LocalConString = where + "Uid={0};Pwd={1};";
+                Helper.Config.ConString = where + "Uid={0};Pwd={1}-wrong;";
+                ConfigHelper.Config.Drive = relative + "/";
+                ConfigHelper.Config.Seperator = "/";
+
+                var db = new DB();
+
+                Assert.True(db.VerifySession(true));
+                Assert.False(db.VerifySession(false));
+                string log = File.ReadAllText(Path.Combine(relative, "TollXpert", "Log", "LaneToServerDataSynchronization",
+                    DateTime.Now.ToString("yyyy-MM-dd"), DateTime.Now.Hour + ".txt"));
+                Assert.Contains("MySql-DB server connection failed. Error: ", log);
+            }
+            finally
+            {
+                ConfigHelper.Config.LocalConString = localConString;
+                Helper.Config.ConString = conString;
+                ConfigHelper.Config.Drive = drive;
+                ConfigHelper.Config.Seperator = seperator;
+                Directory.Delete(relative, true);
+            }
+        }
+
+        [Fact]
+        public void DbGetGivesAnEmptyTable()
+        {
+            Assert.Empty(Db.Get("", "GetPlazaList", "").Rows);
         }
 
         private static string CurrentUser(ISession session)

@@ -10,13 +10,16 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
 {
     public class MCountryHelper
     {
+        private static ISessionFactory sessionFactory;
+
         /// <summary>
-        /// Each call builds a new session factory from the mappings and opens one session on it.
-        /// The caller owns the session and must dispose it. ShowSql echoes the generated SQL.
+        /// The first call builds the session factory from the mappings, and each call opens one
+        /// session on it. The caller owns the session and must dispose it. ShowSql echoes the
+        /// generated SQL.
         /// </summary>
         public static ISession OpenSession()
         {
-            ISessionFactory sessionFactory =
+            sessionFactory = sessionFactory ??
                     Fluently.Configure()
                         .Database(MsSqlConfiguration.MsSql2008.ConnectionString(@"Server=203.0.113.7;Database=TollXperTOS; uid=sa; pwd=<password>").ShowSql())
                         .Mappings(m =>

@@ -160,13 +160,11 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
             {
                 if (isLocalDb)
                 {
-                    this.sessionFactoryLane.OpenSession();
-                    this.sessionFactoryLane.Close();
+                    this.sessionFactoryLane.OpenSession().Dispose();
                 }
                 else
                 {
-                    this.sessionFactoryLane.OpenSession();
-                    this.sessionFactoryLane.Close();
+                    this.sessionFactoryLane.OpenSession().Dispose();
                 }
             }
             catch (Exception)
@@ -289,9 +287,9 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
                                     .Mappings(m => m.FluentMappings.AddFromAssembly(System.Reflection.Assembly.GetExecutingAssembly()))
                                     .BuildSessionFactory();
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
-
+                                LaneToServerDataSynchronization.Helper.ConfigHelper.WriteLog("MySql-DB server connection failed. Error: " + ex.ToString());
                             }
                             break;
 
@@ -304,8 +302,9 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
                 }
                 #endregion server Db
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                LaneToServerDataSynchronization.Helper.ConfigHelper.WriteLog("DB() = " + ex.ToString());
             }
         }
 
@@ -328,13 +327,11 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
             {
                 if (isLocalDb)
                 {
-                    this.localDbSession.OpenSession();
-                    this.localDbSession.Close();
+                    this.localDbSession.OpenSession().Dispose();
                 }
                 else
                 {
-                    this.serverDbSession.OpenSession();
-                    this.serverDbSession.Close();
+                    this.serverDbSession.OpenSession().Dispose();
                 }
             }
             catch (Exception)
