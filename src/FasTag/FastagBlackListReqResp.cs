@@ -84,17 +84,39 @@ namespace RalleLor.TMS.CommonLibrary.FasTag
         public virtual string excCode { get; set; }
         public virtual int Priority { get; set; }
         public virtual DateTime? UpdatedTime { get; set; }
+
+        /// <summary>
+        /// Equal only for the exact same runtime type and the same ID and TagID. All other fields
+        /// are ignored, and null gives false.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || this.GetType() != obj.GetType())
+            {
+                return false;
+            }
+
+            FastagBlackListRespDetails other = (FastagBlackListRespDetails)obj;
+
+            return (this.ID == other.ID) && (this.TagID == other.TagID);
+        }
+
+        public override int GetHashCode()
+        {
+            return (ID ?? "").GetHashCode() ^ (TagID ?? "").GetHashCode();
+        }
     }
     public class FastagBlackListRespDetailsMapping : ClassMap<FastagBlackListRespDetails>
     {
         public FastagBlackListRespDetailsMapping()
         {
-            // ID is the whole key of this table. Only one details row can exist per FasTagRHID
-            // value, and NHibernate treats rows with the same value as one entity.
-            Id(x => x.ID).Column("FasTagRHID").GeneratedBy.Assigned();
+            // ID and TagID together are the key of this table: one details row per tag of a
+            // FasTagRHID. They must stay in step with Equals and GetHashCode.
+            CompositeId()
+                .KeyProperty(x => x.ID, "FasTagRHID")
+                .KeyProperty(x => x.TagID, "TagID");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
-            Map(x => x.TagID);
             Map(x => x.Status);
             Map(x => x.excCode);
             Map(x => x.Priority);

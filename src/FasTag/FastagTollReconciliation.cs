@@ -22,7 +22,7 @@ namespace RalleLor.TMS.CommonLibrary.FasTag
         public virtual int RespCode { get; set; }
         public virtual string Result { get; set; }
         public virtual string FareType { get; set; }
-        public virtual DateTime? TollFare { get; set; }
+        public virtual decimal? TollFare { get; set; }
         public virtual string ApprovalNum { get; set; }
         public virtual int ErrCode { get; set; }
         public virtual string SettCurrency { get; set; }

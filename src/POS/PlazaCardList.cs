@@ -35,6 +35,7 @@ namespace RalleLor.TMS.CommonLibrary.POS
 			Id(x => x.CardNo).GeneratedBy.Assigned();
 			Map(x => x.ProjectID);
 			Map(x => x.PlazaID);
+			Map(x => x.CardTypeID);
 			Map(x => x.CardNoStatus);
 			Map(x => x.CPlazaID);
 			Map(x => x.AddedBy);

@@ -17,5 +17,26 @@ namespace RalleLor.TMS.CommonLibrary.Validation
         /// </summary>
         public virtual String AxleNo { get; set; }
         public virtual Int32 AxleWeight { get; set; }
+
+        /// <summary>
+        /// Equal only for the exact same runtime type and the same HTransactionNumber and AxleNo.
+        /// All other fields are ignored, and null gives false.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || this.GetType() != obj.GetType())
+            {
+                return false;
+            }
+
+            LaneTransactionWIMAxleWt other = (LaneTransactionWIMAxleWt)obj;
+
+            return (this.HTransactionNumber == other.HTransactionNumber) && (this.AxleNo == other.AxleNo);
+        }
+
+        public override int GetHashCode()
+        {
+            return HTransactionNumber.GetHashCode() ^ (AxleNo ?? "").GetHashCode();
+        }
     }
 }

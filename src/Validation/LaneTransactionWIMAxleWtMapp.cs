@@ -3,20 +3,22 @@ using FluentNHibernate.Mapping;
 namespace RalleLor.TMS.CommonLibrary.Validation
 {
     /// <summary>
-    /// Identity is HTransactionNumber alone, and the caller must assign it before saving because
-    /// NHibernate generates nothing.
+    /// Identity is HTransactionNumber with AxleNo, one row per axle, and the caller must assign
+    /// both before saving because NHibernate generates nothing. They must stay in step with
+    /// LaneTransactionWIMAxleWt.Equals and GetHashCode.
     /// </summary>
     class LaneTransactionWIMAxleWtMapp : ClassMap<LaneTransactionWIMAxleWt>
     {
         public LaneTransactionWIMAxleWtMapp()
         {
             Table("LaneTransactionWIMAxleWt");
-            Id(x => x.HTransactionNumber).Column("HTransactionNumber").GeneratedBy.Assigned();
+            CompositeId()
+                .KeyProperty(x => x.HTransactionNumber, "HTransactionNumber")
+                .KeyProperty(x => x.AxleNo, "AxleNo");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.WIMSequenceNo);
             Map(x => x.LaneTransactionNumber);
-            Map(x => x.AxleNo);
             Map(x => x.AxleWeight);            
         }
     }

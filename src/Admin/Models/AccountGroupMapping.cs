@@ -5,10 +5,9 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
     {
         public AccountGroupMapping()
         {
-            // AddedDate is the identity, so NHibernate treats rows sharing one AddedDate as one
-            // entity per session; PAGroupID is a plain column.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            Map(x => x.ID).Column("PAGroupID");
+            // PAGroupID is the identity, assigned by the caller; AddedDate is a plain column.
+            Id(x => x.ID).Column("PAGroupID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.CPlazaID);

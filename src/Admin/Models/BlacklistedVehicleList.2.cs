@@ -10,12 +10,9 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
     {
         public BlacklistedVehicleListMapping()
         {
-            // NHibernate identifies these rows by AddedDate, not by PBVLID. The caller must set it
-            // before saving, and two rows with the same timestamp load as one object.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            // PBVLID is an ordinary column here, so NHibernate neither generates it nor checks it
-            // for uniqueness.
-            Map(x => x.ID).Column("PBVLID");
+            // NHibernate identifies these rows by PBVLID, which the caller must set before saving.
+            Id(x => x.ID).Column("PBVLID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.CPlazaID);
@@ -43,8 +40,8 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
     {
         public ShowBlacklistedVehicleListMapping()
         {
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            Map(x => x.ID).Column("PBVLID");
+            Id(x => x.ID).Column("PBVLID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.PlazaID);
             Map(x => x.CPlazaID);
             Map(x => x.PlazaName);

@@ -268,12 +268,10 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
             Map(x => x.OrgID);
             Map(x => x.BankName);
             Map(x => x.Active);
-            // The key is AddedDate with the datetime custom type, assigned by the caller. It must
-            // be set before saving, and two banks with the same AddedDate are one entity within a
-            // session.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            // ID is an ordinary column, AcqBankID, not the key.
-            Map(x => x.ID).Column("AcqBankID");
+            // The key is ID, stored in AcqBankID and assigned by the caller. It must be set before
+            // saving.
+            Id(x => x.ID).Column("AcqBankID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.CPlazaID);

@@ -59,10 +59,10 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
     {
         public LaneDirectionMapping()
         {
-            // The identifier is AddedDate, so it must be set before saving. Within a session, rows
-            // with equal AddedDate resolve to one object. LaneDirectionID is an ordinary column.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            Map(x => x.ID).Column("LaneDirectionID");
+            // The identifier is LaneDirectionID, so it must be set before saving. AddedDate is an
+            // ordinary column.
+            Id(x => x.ID).Column("LaneDirectionID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.CPlazaID);
@@ -88,8 +88,8 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
     {
         public ShowLaneDirectionMapping()
         {
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            Map(x => x.ID).Column("LaneDirectionID");
+            Id(x => x.ID).Column("LaneDirectionID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.PlazaID);
             Map(x => x.CPlazaID);
             Map(x => x.PlazaName);

@@ -5,18 +5,17 @@ using FluentNHibernate.Mapping;
 namespace RalleLor.TMS.CommonLibrary.Admin.Models
 {
     /// <summary>
-    /// Maps general parameters to MGeneralParameters. AddedDate is the NHibernate identity, so two
-    /// rows with the same AddedDate are treated as the same entity.
+    /// Maps general parameters to MGeneralParameters. GeneralParameterID is the NHibernate
+    /// identity.
     /// </summary>
     public class MGeneralParametersMapping : ClassMap<MGeneralParameters>
     {
         public MGeneralParametersMapping()
         {
-            // Assigned means the caller sets AddedDate before saving; NHibernate never generates
-            // it.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            // GeneralParameterID is stored as a plain column here, not as the key.
-            Map(x => x.ID).Column("GeneralParameterID");
+            // Assigned means the caller sets GeneralParameterID before saving; NHibernate never
+            // generates it.
+            Id(x => x.ID).Column("GeneralParameterID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.CPlazaID);
@@ -43,8 +42,8 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
         {
             public ShowMGeneralParametersMapping()
             {
-                Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-                Map(x => x.ID).Column("GeneralParameterID");
+                Id(x => x.ID).Column("GeneralParameterID").GeneratedBy.Assigned();
+                Map(x => x.AddedDate).CustomType("datetime");
                 Map(x => x.MID);
                 Map(x => x.PlazaID);
                 Map(x => x.CPlazaID);

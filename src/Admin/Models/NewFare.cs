@@ -115,13 +115,10 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
         public NewFareDetailMapping()
         {
             Table("MPlazaFareDetail");
-            // The key is AddedDate, not ID, and the caller assigns it, so it must be set before
-            // saving. Within one session, two rows with the same AddedDate resolve to the same
-            // entity.
-            Id(x => x.AddedDate).GeneratedBy.Assigned();
-            // ID is a plain column named FareID. NHibernate neither generates it nor uses it to
-            // identify the row.
-            Map(x => x.ID).Column("FareID");
+            // The key is ID, stored in FareID, and the caller assigns it, so it must be set before
+            // saving.
+            Id(x => x.ID).Column("FareID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate);
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.ClassID);
@@ -217,12 +214,12 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
         /// </summary>
         public NewFareMapping()
         {
-            // The same key rule as NewFareDetail applies: AddedDate is the caller-assigned
-            // identifier and must be set before saving, and ID is an ordinary column.
-            Id(x => x.AddedDate).GeneratedBy.Assigned();
+            // The same key rule as NewFareDetail applies: ID is the caller-assigned identifier and
+            // must be set before saving, and AddedDate is an ordinary column.
+            Id(x => x.ID).Column("FareID").GeneratedBy.Assigned();
             // This is the same column name, FareID, that NewFareDetailMapping uses for
             // NewFareDetail.ID.
-            Map(x => x.ID).Column("FareID");
+            Map(x => x.AddedDate);
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.Description);

@@ -88,13 +88,11 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
         /// </summary>
         public FareOfferConfigureMapping()
         {
-            // The key is AddedDate with the datetime custom type, assigned by the caller. It must
-            // be set before saving, and two offers with the same AddedDate are one entity within a
-            // session.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            // ID is an ordinary column, MPFCHID, not the key. FareOfferDetail has a property of
-            // the same name.
-            Map(x => x.ID).Column("MPFCHID");
+            // The key is ID, stored in MPFCHID and assigned by the caller. It must be set before
+            // saving.
+            Id(x => x.ID).Column("MPFCHID").GeneratedBy.Assigned();
+            // FareOfferDetail has a property named MPFCHID.
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             // PlazaName has no Map call, so it is never loaded or saved through this mapping and
@@ -248,12 +246,9 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
         /// </summary>
         public FareOfferDetailMapping()
         {
-            // The same key rule as the header applies: AddedDate identifies the row. Several
-            // detail rows saved for one offer in one session need distinct AddedDate values, or
-            // the session treats them as one entity.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            // ID is stored in column MPFCDID and is not the key.
-            Map(x => x.ID).Column("MPFCDID");
+            // The same key rule as the header applies: ID, stored in MPFCDID, identifies the row.
+            Id(x => x.ID).Column("MPFCDID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             // MPFCHID is a plain int column, not a reference. NHibernate loads no header through

@@ -51,11 +51,8 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
     {
         public PaymentMeansMapping()
         {
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            // In this map PaymentMeansID is an ordinary column, and the identifier is the member
-            // declared above. Any query that needs a particular means has to filter on it
-            // explicitly.
-            Map(x => x.ID).Column("PaymentMeansID");
+            Id(x => x.ID).Column("PaymentMeansID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.MTTPID);
             Map(x => x.ProjectTypeID);
             Map(x => x.paymentMeans).Column("Description");

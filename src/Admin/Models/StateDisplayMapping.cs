@@ -14,7 +14,7 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
             Id(x => x.ID).Column("StateID");
             Map(x => x.CountryID).Column("CountryID");
             Map(x => x.StateName).Column("Description");
-            Map(x => x.StateCode);
+            Map(x => x.StateCode).Column("ShortDesc");
             Map(x => x.Active);
 
             //---for audit trail----
@@ -22,12 +22,14 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
             Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.IsApproved);
 
-            // The joined MCountry row is matched on CountryID.
+            // The joined MCountry row is matched on the state's CountryID. A join always meets the
+            // state's own key, so the subselect pairs each StateID with its country's Description.
             Join("MCountry", m =>
             {
                 // Fetch.Join loads the country columns in the same select as the state.
                 m.Fetch.Join();
-                m.KeyColumn("CountryID");
+                m.Subselect("SELECT s.StateID, c.Description FROM MState s JOIN MCountry c ON c.CountryID = s.CountryID");
+                m.KeyColumn("StateID");
                 m.Map(t => t.CountryName).Column("Description").Nullable();
             });
         }

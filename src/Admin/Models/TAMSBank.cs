@@ -33,9 +33,8 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
     {
         public TAMSBankMapping()
         {
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned(); 
-            // ID is stored in the BankID column.
-            Map(x => x.ID).Column("BankID");
+            Id(x => x.ID).Column("BankID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.MTTTBAID);

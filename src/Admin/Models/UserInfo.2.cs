@@ -4,20 +4,16 @@ using FluentNHibernate.Mapping;
 using RalleLor.TMS.CommonLibrary.Configuration.Models;
 namespace RalleLor.TMS.CommonLibrary.Admin.Models {
     /// <summary>
-    /// Maps UserInfo to MUserInfo. The NHibernate identifier is AddedDate, not the user's
-    /// UserInfoID. ID is an ordinary column, so NHibernate neither generates it nor uses it to find
-    /// the row.
+    /// Maps UserInfo to MUserInfo. The NHibernate identifier is ID, the user's UserInfoID, which
+    /// NHibernate does not generate.
     /// </summary>
     public class UserInfoMapping : ClassMap<UserInfo> {
         public UserInfoMapping() {
 
-            // With an assigned generator the caller must set AddedDate before saving. Two users
-            // saved in one session with the same AddedDate share an identifier, and NHibernate
-            // rejects the second with NonUniqueObjectException. Loads and updates also locate the
-            // row by this timestamp.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            // Property ID is stored in column UserInfoID, and its value must be set by the caller.
-            Map(x => x.ID).Column("UserInfoID");
+            // With an assigned generator the caller must set ID, stored in column UserInfoID,
+            // before saving. Loads and updates locate the row by it.
+            Id(x => x.ID).Column("UserInfoID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.PlazaID);
             Map(x => x.ProjectID);
             Map(x => x.CPlazaID);
@@ -65,7 +61,6 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models {
             Map(x => x.IsSMS);
             Map(x => x.Active);
             Map(x => x.IsMail);
-            // AddedDate has no Map entry because it is already mapped as the Id column.
             Map(x => x.AddedBy);
             Map(x => x.IsApproved);
             Map(x => x.ApprovedDate);
@@ -103,13 +98,13 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models {
     }
 
     /// <summary>
-    /// Uses the same identity scheme as UserInfoMapping: AddedDate is the assigned key and ID goes
-    /// to QualificationID. Each qualification saved in one session needs its own timestamp.
+    /// Uses the same identity scheme as UserInfoMapping: ID is the assigned key, stored in
+    /// QualificationID.
     /// </summary>
     public class UserQualificationMapping : ClassMap<UserQualification> {
         public UserQualificationMapping() {
-            Id(x => x.AddedDate).Column("AddedDate").CustomType("datetime").GeneratedBy.Assigned();
-            Map(x => x.ID).Column("QualificationID");
+            Id(x => x.ID).Column("QualificationID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.UserInfoID);
@@ -147,13 +142,12 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models {
     }
 
     /// <summary>
-    /// Keyed by AddedDate like the other user tables, with ID stored in UserDocumentID. Saving
-    /// several documents together requires distinct AddedDate values.
+    /// Keyed by ID like the other user tables, with ID stored in UserDocumentID.
     /// </summary>
     public class UserDocumentMapping : ClassMap<UserDocument> {
         public UserDocumentMapping() {
-            Id(x => x.AddedDate).Column("AddedDate").CustomType("datetime").GeneratedBy.Assigned();
-            Map(x => x.ID).Column("UserDocumentID");
+            Id(x => x.ID).Column("UserDocumentID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.UserInfoID);

@@ -61,13 +61,9 @@ namespace RalleLor.TMS.CommonLibrary.Configuration.Models
         {
             Table("MLaneConfiguration");
 
-            // The NHibernate identity is AddedDate, not ID. It must be set before saving, and rows
-            // with the same AddedDate resolve to one object within a session. Get and Load take a
-            // DateTime here.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            // ID is a plain column read from TollLaneID. Changing it updates that column, not the
-            // identity.
-            Map(x => x.ID).Column("TollLaneID");
+            // The NHibernate identity is ID, read from TollLaneID. It must be set before saving.
+            Id(x => x.ID).Column("TollLaneID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.MTTIDLT);
@@ -103,7 +99,7 @@ namespace RalleLor.TMS.CommonLibrary.Configuration.Models
             Map(x => x.ApprovedDate);
             Map(x => x.ApprovedBy);
             Map(x => x.ModifyBy);
-            // ModifyDate is forced to "datetime" like the key; ApprovedDate is not.
+            // ModifyDate is forced to "datetime" like AddedDate; ApprovedDate is not.
             Map(x => x.ModifyDate).CustomType("datetime");
             Map(x => x.CPlazaID);
             Map(x => x.IsLaneDisaster);

@@ -67,12 +67,12 @@ namespace RalleLor.TMS.CommonLibrary.Configuration.Models
         {
             // Table() comes first here; its place in the constructor does not change the mapping.
             Table("mosintegmopconfig");
-            // AddedDate is the assigned key and must be set before saving.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
+            // OSIID is the assigned key and must be set before saving.
+            Id(x => x.OSIID).GeneratedBy.Assigned();
             Map(x => x.ProjectID);
             Map(x => x.ProjectTypeID);
             Map(x => x.PlazaID);
-            Map(x => x.OSIID);
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.QISLaneID);
             Map(x => x.LaneDirectionID);
             Map(x => x.OSILaneID);

@@ -44,10 +44,9 @@ namespace RalleLor.TMS.CommonLibrary.Configuration.Models
     {
         public TMSModulesPageMapping()
         {
-            // AddedDate is the NHibernate key, assigned by the caller. PageID is an ordinary
-            // column.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            Map(x => x.ID).Column("PageID");
+            // ID, stored in PageID, is the NHibernate key, assigned by the caller.
+            Id(x => x.ID).Column("PageID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.CPlazaID);
@@ -63,6 +62,7 @@ namespace RalleLor.TMS.CommonLibrary.Configuration.Models
             Map(x => x.ApprovedDate);
             Map(x => x.ApprovedBy);
             Map(x => x.ModifyBy);
+            Map(x => x.ModifyDate);
             Table("MModulesPage");
         }
     }
@@ -75,8 +75,8 @@ namespace RalleLor.TMS.CommonLibrary.Configuration.Models
     {
         public ShowTMSModulesPageMapping()
         {
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
-            Map(x => x.ID).Column("PageID");
+            Id(x => x.ID).Column("PageID").GeneratedBy.Assigned();
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.PlazaID);
             Map(x => x.PlazaName);
             Map(x => x.CPlazaID);

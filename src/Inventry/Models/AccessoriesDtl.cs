@@ -85,8 +85,8 @@ namespace RalleLor.TMS.CommonLibrary.Inventry.Models
         public virtual int ProjectID { get; set; }
         public virtual int PlazaID { get; set; }
         /// <summary>
-        /// ID is not the identity of this entity. IssueQuantityMapping stores it as the plain
-        /// StockIssueQTYID column, and AddedDate is the key.
+        /// ID is the identity of this entity. IssueQuantityMapping stores it as the
+        /// StockIssueQTYID column.
         /// </summary>
         public virtual int ID { get; set; }
         public virtual int LaneConfigAccessID { get; set; }
@@ -125,14 +125,11 @@ namespace RalleLor.TMS.CommonLibrary.Inventry.Models
     {
         public IssueQuantityMapping()
         {
-            // The identifier is the nullable AddedDate with an assigned generator. It must hold a
-            // value before Save, because NHibernate will not generate one. Two issues stamped with
-            // the same datetime in one session clash as the same entity.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
+            // The identifier is ID, stored in StockIssueQTYID, with an assigned generator. It must
+            // hold a value before Save, because NHibernate will not generate one.
+            Id(x => x.ID).Column("StockIssueQTYID").GeneratedBy.Assigned();
 
-            // StockIssueQTYID is written like any other column. Because it is not the key,
-            // NHibernate neither generates it nor checks it for uniqueness.
-            Map(x => x.ID).Column("StockIssueQTYID");
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.LaneConfigAccessID);
             Map(x => x.PlazaID);

@@ -7,12 +7,11 @@ namespace RalleLor.TMS.CommonLibrary.Inventry.Models
     {
         public OpeningQtyMapping()
         {
-            // AddedDate is the assigned NHibernate identity, so it must be set before saving. Two
-            // rows sharing a timestamp in one session collide as one entity. HDOPID is an ordinary
-            // column.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
+            // ID, stored in HDOPID, is the assigned NHibernate identity, so it must be set before
+            // saving.
+            Id(x => x.ID).Column("HDOPID").GeneratedBy.Assigned();
 
-            Map(x => x.ID).Column("HDOPID");
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
             Map(x => x.LaneID);

@@ -37,13 +37,12 @@ namespace RalleLor.TMS.CommonLibrary.TAMS.Models
         public CurrentBalanceHeaderMapping()
         {
             Table("TAMSCurrentBalH");
-            // AddedDate is the identifier, and Assigned means the caller must set it before
-            // saving.
-            Id(x => x.AddedDate).CustomType("datetime").GeneratedBy.Assigned();
+            // TCBHID is the identifier, and Assigned means the caller must set it before saving.
+            Id(x => x.TCBHID).GeneratedBy.Assigned();
 
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
-            Map(x => x.TCBHID);
+            Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.TAMSSourceID);
             Map(x => x.TAMSOperationTypeID);
             Map(x => x.UserInfoID);
