@@ -2,9 +2,6 @@ namespace RalleLor.TMS.CommonLibrary.Tests
 {
     using System;
     using System.Linq;
-    using FluentNHibernate.Cfg;
-    using FluentNHibernate.Cfg.Db;
-    using NHibernate;
     using NHibernate.Tool.hbm2ddl;
     using RalleLor.TMS.CommonLibrary.Admin.Models;
     using RalleLor.TMS.CommonLibrary.Configuration.Models;
@@ -90,7 +87,7 @@ namespace RalleLor.TMS.CommonLibrary.Tests
                 session.Flush();
             }
 
-            using (var factory = Factory(typeof(StateDisplayMapping)).BuildSessionFactory())
+            using (var factory = TestDatabase.Configure(typeof(StateDisplayMapping)).BuildSessionFactory())
             using (var session = factory.OpenSession())
             {
                 var state = session.Get<ShowState>(5);
@@ -120,19 +117,12 @@ namespace RalleLor.TMS.CommonLibrary.Tests
             return row;
         }
 
-        private static FluentConfiguration Factory(params Type[] maps)
-        {
-            return Fluently.Configure()
-                .Database(MySQLConfiguration.Standard.ConnectionString(TestDatabase.ConString))
-                .Mappings(m => Array.ForEach(maps, map => m.FluentMappings.Add(map)));
-        }
-
         /// <summary>
         /// Drops and creates the tables of the given maps in the test database.
         /// </summary>
         private static void CreateTables(params Type[] maps)
         {
-            new SchemaExport(Factory(maps).BuildConfiguration()).Create(false, true);
+            new SchemaExport(TestDatabase.Configure(maps).BuildConfiguration()).Create(false, true);
         }
     }
 }

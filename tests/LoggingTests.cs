@@ -52,6 +52,15 @@ namespace RalleLor.TMS.CommonLibrary.Tests
             }
         }
 
+        /// <summary>
+        /// The file of this hour that ConfigHelper.WriteLog writes with Drive "drive/" and Seperator "/".
+        /// </summary>
+        public static string SyncLogFile(string drive)
+        {
+            return Path.Combine(drive, "TollXpert", "Log", "LaneToServerDataSynchronization",
+                DateTime.Now.ToString("yyyy-MM-dd"), DateTime.Now.Hour + ".txt");
+        }
+
         [Fact]
         public void WriteLogWritesEventsAndErrorsToTheirFilesAndALogRow()
         {
@@ -161,9 +170,7 @@ namespace RalleLor.TMS.CommonLibrary.Tests
                 ConfigHelper.WriteLog("lane 3 sent 20 rows", true);
                 ConfigHelper.WriteLog("lane 4 unreachable");
 
-                string file = Path.Combine(relative, "TollXpert", "Log", "LaneToServerDataSynchronization",
-                    DateTime.Now.ToString("yyyy-MM-dd"), DateTime.Now.Hour + ".txt");
-                string[] lines = File.ReadAllLines(file);
+                string[] lines = File.ReadAllLines(SyncLogFile(relative));
                 Assert.EndsWith(" | lane 3 sent 20 rows, Status=Success", lines[1]);
                 Assert.EndsWith(" | lane 4 unreachable, Status=Failed", lines[2]);
             }

@@ -3,8 +3,6 @@ namespace RalleLor.TMS.CommonLibrary.Tests
     using System;
     using System.IO;
     using System.Linq;
-    using FluentNHibernate.Cfg;
-    using FluentNHibernate.Cfg.Db;
     using FluentNHibernate.Mapping;
     using LaneToServerDataSynchronization.Helper;
     using MySql.Data.MySqlClient;
@@ -13,8 +11,31 @@ namespace RalleLor.TMS.CommonLibrary.Tests
     using Xunit;
 
     [Collection("Database")]
-    public class SessionFactoryTests
+    public class SessionFactoryTests : IDisposable
     {
+        private readonly MySqlConnectionStringBuilder server = new MySqlConnectionStringBuilder(TestDatabase.ConString);
+        private readonly Helper.LaneDbConnectionType laneDbType = Helper.LaneDbConfig.LaneDbType;
+        private readonly string laneDbConString = Helper.LaneDbConfig.LaneDbConString;
+        private readonly string localConString = ConfigHelper.Config.LocalConString;
+        private readonly string conString = Helper.Config.ConString;
+        private readonly string drive = ConfigHelper.Config.Drive;
+        private readonly string seperator = ConfigHelper.Config.Seperator;
+        private readonly string syncFolder = "sync-" + Guid.NewGuid().ToString("N");
+
+        public void Dispose()
+        {
+            Helper.LaneDbConfig.LaneDbType = laneDbType;
+            Helper.LaneDbConfig.LaneDbConString = laneDbConString;
+            ConfigHelper.Config.LocalConString = localConString;
+            Helper.Config.ConString = conString;
+            ConfigHelper.Config.Drive = drive;
+            ConfigHelper.Config.Seperator = seperator;
+            if (Directory.Exists(syncFolder))
+            {
+                Directory.Delete(syncFolder, true);
+            }
+        }
+
         [Fact]
         public void EveryClassMapBuildsASessionFactoryOnItsOwn()
         {
@@ -25,11 +46,7 @@ namespace RalleLor.TMS.CommonLibrary.Tests
             {
                 try
                 {
-                    Fluently.Configure()
-                        .Database(MySQLConfiguration.Standard.ConnectionString(TestDatabase.ConString))
-                        .Mappings(m => m.FluentMappings.Add(map))
-                        .BuildSessionFactory()
-                        .Dispose();
+                    TestDatabase.Configure(map).BuildSessionFactory().Dispose();
                     return null;
                 }
                 catch (Exception ex)
@@ -68,96 +85,60 @@ namespace RalleLor.TMS.CommonLibrary.Tests
         [Fact]
         public void NHibernateHelperLaneOpensALaneSessionOnlyForALane()
         {
-            var server = new MySqlConnectionStringBuilder(TestDatabase.ConString);
-            var laneDbType = Helper.LaneDbConfig.LaneDbType;
-            var laneDbConString = Helper.LaneDbConfig.LaneDbConString;
-            try
-            {
-                Helper.LaneDbConfig.LaneDbType = Helper.LaneDbConnectionType.MySql;
-                Helper.LaneDbConfig.LaneDbConString = "Server={0};Port=" + server.Port + ";Database={1};Uid={2};Pwd={3};";
+            Helper.LaneDbConfig.LaneDbType = Helper.LaneDbConnectionType.MySql;
+            Helper.LaneDbConfig.LaneDbConString = "Server={0};Port=" + server.Port + ";Database={1};Uid={2};Pwd={3};";
 
-                var lane = new NHibernateHelperLane(server.Server, server.Database, false);
-                Assert.True(lane.VerifySession(true));
-                using (var session = lane.OpenSession())
-                {
-                    Assert.StartsWith("LANE_DB_USER@", CurrentUser(session));
-                }
-                Assert.False(new NHibernateHelperLane(server.Server, server.Database, true).VerifySession(true));
-            }
-            finally
+            var lane = new NHibernateHelperLane(server.Server, server.Database, false);
+            Assert.True(lane.VerifySession(true));
+            using (var session = lane.OpenSession())
             {
-                Helper.LaneDbConfig.LaneDbType = laneDbType;
-                Helper.LaneDbConfig.LaneDbConString = laneDbConString;
+                Assert.StartsWith("LANE_DB_USER@", CurrentUser(session));
             }
+            Assert.False(new NHibernateHelperLane(server.Server, server.Database, true).VerifySession(true));
         }
 
         [Fact]
         public void DbOpensTheLocalSessionAsTheLaneUserAndTheServerSessionAsTheServerUser()
         {
-            var server = new MySqlConnectionStringBuilder(TestDatabase.ConString);
-            var localConString = ConfigHelper.Config.LocalConString;
-            var conString = Helper.Config.ConString;
-            try
-            {
-                string where = "Server=" + server.Server + ";Port=" + server.Port + ";Database=" + server.Database + ";";
-                ConfigHelper.Config.LocalConString = where + "Uid={0};Pwd={1};";
-                Helper.Config.ConString = where + "Uid={0};Pwd={1};";
+            var db = NewDb("{1}");
 
-                var db = new DB();
-                Assert.True(db.VerifySession(true) && db.VerifySession(false));
-                using (var local = db.OpenSession())
-                using (var remote = db.OpenSession(false))
-                {
-                    Assert.StartsWith("LANE_DB_USER@", CurrentUser(local));
-                    Assert.StartsWith("SERVER_DB_USER@", CurrentUser(remote));
-                }
-            }
-            finally
+            Assert.True(db.VerifySession(true) && db.VerifySession(false));
+            using (var local = db.OpenSession())
+            using (var remote = db.OpenSession(false))
             {
-                ConfigHelper.Config.LocalConString = localConString;
-                Helper.Config.ConString = conString;
+                Assert.StartsWith("LANE_DB_USER@", CurrentUser(local));
+                Assert.StartsWith("SERVER_DB_USER@", CurrentUser(remote));
             }
         }
 
         [Fact]
         public void DbLogsAServerItCannotReachAndDoesNotVerifyIt()
         {
-            var server = new MySqlConnectionStringBuilder(TestDatabase.ConString);
-            var localConString = ConfigHelper.Config.LocalConString;
-            var conString = Helper.Config.ConString;
-            string drive = ConfigHelper.Config.Drive;
-            string seperator = ConfigHelper.Config.Seperator;
-            string relative = "sync-" + Guid.NewGuid().ToString("N");
-            try
-            {
-                string where = "Server=" + server.Server + ";Port=" + server.Port + ";Database=" + server.Database + ";";
-                ConfigHelper.Config.LocalConString = where + "Uid={0};Pwd={1};";
-                Helper.Config.ConString = where + "Uid={0};Pwd={1}-wrong;";
-                ConfigHelper.Config.Drive = relative + "/";
-                ConfigHelper.Config.Seperator = "/";
+            ConfigHelper.Config.Drive = syncFolder + "/";
+            ConfigHelper.Config.Seperator = "/";
 
-                var db = new DB();
+            var db = NewDb("{1}-wrong");
 
-                Assert.True(db.VerifySession(true));
-                Assert.False(db.VerifySession(false));
-                string log = File.ReadAllText(Path.Combine(relative, "TollXpert", "Log", "LaneToServerDataSynchronization",
-                    DateTime.Now.ToString("yyyy-MM-dd"), DateTime.Now.Hour + ".txt"));
-                Assert.Contains("MySql-DB server connection failed. Error: ", log);
-            }
-            finally
-            {
-                ConfigHelper.Config.LocalConString = localConString;
-                Helper.Config.ConString = conString;
-                ConfigHelper.Config.Drive = drive;
-                ConfigHelper.Config.Seperator = seperator;
-                Directory.Delete(relative, true);
-            }
+            Assert.True(db.VerifySession(true));
+            Assert.False(db.VerifySession(false));
+            Assert.Contains("MySql-DB server connection failed. Error: ", File.ReadAllText(LoggingTests.SyncLogFile(syncFolder)));
         }
 
         [Fact]
         public void DbGetGivesAnEmptyTable()
         {
             Assert.Empty(Db.Get("", "GetPlazaList", "").Rows);
+        }
+
+        /// <summary>
+        /// A DB on the test database, whose server password is the given template.
+        /// </summary>
+        private DB NewDb(string serverPassword)
+        {
+            string where = "Server=" + server.Server + ";Port=" + server.Port + ";Database=" + server.Database + ";";
+            ConfigHelper.Config.LocalConString = where + "Uid={0};Pwd={1};";
+            Helper.Config.ConString = where + "Uid={0};Pwd=" + serverPassword + ";";
+            return new DB();
         }
 
         private static string CurrentUser(ISession session)

@@ -1,6 +1,8 @@
 namespace RalleLor.TMS.CommonLibrary.Tests
 {
     using System;
+    using FluentNHibernate.Cfg;
+    using FluentNHibernate.Cfg.Db;
     using Xunit;
 
     public static class TestDatabase
@@ -10,6 +12,16 @@ namespace RalleLor.TMS.CommonLibrary.Tests
         /// </summary>
         public static readonly string ConString = Environment.GetEnvironmentVariable("TMS_TEST_CONSTRING")
             ?? "Server=127.0.0.1;Port=3306;Database=tms;Uid=tms;Pwd=tms;";
+
+        /// <summary>
+        /// A configuration on the test database that holds only the given ClassMaps.
+        /// </summary>
+        public static FluentConfiguration Configure(params Type[] maps)
+        {
+            return Fluently.Configure()
+                .Database(MySQLConfiguration.Standard.ConnectionString(ConString))
+                .Mappings(m => Array.ForEach(maps, map => m.FluentMappings.Add(map)));
+        }
     }
 
     /// <summary>
