@@ -30,7 +30,7 @@ namespace RalleLor.TMS.CommonLibrary.Tests
                 "NewFareMapping ID", "MGeneralParametersMapping ID", "ShowMGeneralParametersMapping ID",
                 "LaneConfigMapping ID", "OSIntegLaneConfigMapping OSIID", "IssueQuantityMapping ID", "OpeningQtyMapping ID",
                 "CurrentBalanceHeaderMapping TCBHID", "TMSModulesPageMapping ID", "ShowTMSModulesPageMapping ID",
-                "FastagBlackListRespDetailsMapping TagID", "LaneTransactionWIMAxleWtMapp AxleNo"
+                "FastagBlackListRespDetailsMapping TagID", "LaneTransactionWIMAxleWtMapping AxleNo"
             };
             var failures = keys.Select(line =>
             {

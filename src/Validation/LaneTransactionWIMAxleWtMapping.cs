@@ -7,9 +7,9 @@ namespace RalleLor.TMS.CommonLibrary.Validation
     /// both before saving because NHibernate generates nothing. They must stay in step with
     /// LaneTransactionWIMAxleWt.Equals and GetHashCode.
     /// </summary>
-    class LaneTransactionWIMAxleWtMapp : ClassMap<LaneTransactionWIMAxleWt>
+    class LaneTransactionWIMAxleWtMapping : ClassMap<LaneTransactionWIMAxleWt>
     {
-        public LaneTransactionWIMAxleWtMapp()
+        public LaneTransactionWIMAxleWtMapping()
         {
             Table("LaneTransactionWIMAxleWt");
             CompositeId()

@@ -8,9 +8,9 @@ namespace RalleLor.TMS.CommonLibrary.Validation
     /// Maps LaneTransactionAudit to the LaneTransactionAudit table. Each Map call without a column
     /// name uses the property name as the column.
     /// </summary>
-    class LaneTransactionAuditMApping : ClassMap<LaneTransactionAudit>
+    class LaneTransactionAuditMapping : ClassMap<LaneTransactionAudit>
     {
-        public LaneTransactionAuditMApping()
+        public LaneTransactionAuditMapping()
         {
             // Assigned means NHibernate never generates this key, so the caller must set
             // HTransactionNumber before saving.

@@ -1,9 +1,9 @@
 using FluentNHibernate.Mapping;
 namespace RalleLor.TMS.CommonLibrary.Admin
 {
-    public class DtslSaveSaveMapping : ClassMap<DtslSave>
+    public class DtslSaveMapping : ClassMap<DtslSave>
     {
-        public DtslSaveSaveMapping()
+        public DtslSaveMapping()
         {
             // TableValue is the assigned key, so each TableValue identifies exactly one row.
             Id(x => x.TableValue).GeneratedBy.Assigned();

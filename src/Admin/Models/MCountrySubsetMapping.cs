@@ -7,9 +7,9 @@ using NHibernate.Tool.hbm2ddl;
 
 namespace RalleLor.TMS.CommonLibrary.Admin.Models
 {
-    public class MCountryMapping11 : ClassMap<MCountry>
+    public class MCountrySubsetMapping : ClassMap<MCountry>
     {
-        public MCountryMapping11()
+        public MCountrySubsetMapping()
         {
             // Maps only a subset of the mcountry columns. The currency fields and MTTTIDCU are not
             // loaded through this map.

@@ -1,9 +1,9 @@
 using FluentNHibernate.Mapping;
 namespace RalleLor.TMS.CommonLibrary.Admin.Models
 {
-    public class AccountSubMasterMApping : ClassMap<AccountSubMaster>
+    public class AccountSubMasterMapping : ClassMap<AccountSubMaster>
     {
-        public AccountSubMasterMApping()
+        public AccountSubMasterMapping()
         {
             // The key column MAcTSubType shares the table's name and is assigned, so the caller
             // supplies it.
