@@ -155,10 +155,10 @@ namespace RalleLor.TMS.CommonLibrary
         {
             try
             {
-                string folderPath = @"Log/Admin"; string fileName = string.Empty;
+                string folderPath = @"Log/Admin";
 
 
-                fileName = Helper.Config.LoggedPath + "/Logged_" + DateTime.Now.ToString("dd_MM_yyyy") + ".log";
+                string fileName = Helper.Config.LoggedPath + "/Logged_" + DateTime.Now.ToString("dd_MM_yyyy") + ".log";
 
 
                 if (CreateFolder(folderPath))
@@ -218,7 +218,6 @@ namespace RalleLor.TMS.CommonLibrary
 
                 using (var session = NHibernateHelper.OpenSession())
                 {
-                    int moduleId = ModuleID; int pageId = PageID;
                     if (log != "")
                     {
                         _logMessage = _logMessage + " " + log;
@@ -229,8 +228,8 @@ namespace RalleLor.TMS.CommonLibrary
                                    "VALUES (:moduleId, :pageId, :description, :clientId, :userInfo, :addedDate);";
 
                     session.CreateSQLQuery(query)
-                        .SetParameter("moduleId", moduleId)
-                        .SetParameter("pageId", pageId)
+                        .SetParameter("moduleId", ModuleID)
+                        .SetParameter("pageId", PageID)
                         .SetParameter("description", _logMessage)
                         .SetParameter("clientId", 0)
                         .SetParameter("userInfo", userInfo ?? string.Empty)
@@ -238,7 +237,7 @@ namespace RalleLor.TMS.CommonLibrary
                         .ExecuteUpdate();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -277,7 +276,7 @@ namespace RalleLor.TMS.CommonLibrary
                 }
                 result = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
             return result;
@@ -302,7 +301,7 @@ namespace RalleLor.TMS.CommonLibrary
                 }
                 result = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -366,24 +365,23 @@ namespace RalleLor.TMS.CommonLibrary
         {
             StringBuilder logMessage = new StringBuilder();
 
-            IList<ManualCashupProcessHeader> removes = session.CreateSQLQuery("SELECT * FROM TAMSCashupProcessH  " + conditionParameter)
+            IList<ManualCashupProcessHeader> headers = session.CreateSQLQuery("SELECT * FROM TAMSCashupProcessH  " + conditionParameter)
             .SetResultTransformer(Transformers.AliasToBean<ManualCashupProcessHeader>()).List<ManualCashupProcessHeader>();
-            DateTime AddedDate = DateTime.Now.AddSeconds(-1);
+            DateTime addedDate = DateTime.Now.AddSeconds(-1);
             logMessage.AppendLine().AppendFormat("{0} get header id from cashup process header", DateTime.Now.ToString("HH:mm:ss.fff"));
 
-            if (removes.Count > 0)
+            if (headers.Count > 0)
             {
                 ReCashupDeclarationHistory history = new ReCashupDeclarationHistory();
 
-                foreach (ManualCashupProcessHeader item in removes)
+                foreach (ManualCashupProcessHeader item in headers)
                 {
-                    AddedDate = DateTime.Now.AddSeconds(1);
+                    addedDate = DateTime.Now.AddSeconds(1);
 
-                    long TCUPHHID = GetAutoIncrementNumber();
                     history.ProjectID = item.ProjectID;
                     history.PlazaID = item.PlazaID;
                     history.CPlazaID = item.CPlazaID;
-                    history.TCUPHHID = TCUPHHID;
+                    history.TCUPHHID = GetAutoIncrementNumber();
                     history.TCUPHHDateTimeDateTime = DateTime.Now;
                     history.TCUPHID = item.TCUPHID;
                     history.BTransNo = item.BTransNo;
@@ -398,50 +396,48 @@ namespace RalleLor.TMS.CommonLibrary
                     history.CPAmount = item.CPAmount;
                     history.MTAMSCPID = item.MTAMSCPID;
                     history.MTAMSCPDatetime = item.MTAMSCPDatetime;
-                    history.CPlazaID = item.CPlazaID;
                     history.AddedBy = item.AddedBy;
-                    history.AddedDate = AddedDate;
+                    history.AddedDate = addedDate;
                     history.ModifyBy = item.ModifyBy;
                     history.ModifyDate = item.ModifyDate;
-                    session.Merge<ReCashupDeclarationHistory>(history);
+                    session.Merge(history);
                     logMessage.AppendLine().AppendFormat("{0} header data move to history table. operation shift number {1}, mtamscpid = {2}", DateTime.Now.ToString("HH:mm:ss.fff"), item.OperationShiftNumber, item.MTAMSCPID);
 
 
                     //move a footer data to history table
 
-                    List<ManualCashupProcessFooter> removesDec = session.Query<ManualCashupProcessFooter>().Where(x => x.ProjectID == item.ProjectID && x.PlazaID == item.PlazaID && x.TCUPHID == item.TCUPHID).ToList();
-                    if (removesDec.Count > 0)
+                    List<ManualCashupProcessFooter> footers = session.Query<ManualCashupProcessFooter>().Where(x => x.ProjectID == item.ProjectID && x.PlazaID == item.PlazaID && x.TCUPHID == item.TCUPHID).ToList();
+                    if (footers.Count > 0)
                     {
 
-                        ReCashupDeclarationHistoryFooter tomechFooterData = new ReCashupDeclarationHistoryFooter();
+                        ReCashupDeclarationHistoryFooter historyFooter = new ReCashupDeclarationHistoryFooter();
 
-                        foreach (ManualCashupProcessFooter itemx in removesDec)
+                        foreach (ManualCashupProcessFooter footer in footers)
                         {
-                            AddedDate = DateTime.Now.AddSeconds(1);
-                            string TCUPFID = history.TCUPHHID.ToString() + itemx.DeniminationID.ToString();
-                            tomechFooterData.ProjectID = itemx.ProjectID;
-                            tomechFooterData.PlazaID = itemx.PlazaID;
-                            tomechFooterData.TCUPHHID = history.TCUPHHID;
-                            tomechFooterData.TCUPFID = Convert.ToInt64(TCUPFID);
-                            tomechFooterData.DeniminationID = itemx.DeniminationID;
-                            tomechFooterData.DenoShortDesc = itemx.DenoShortDesc;
-                            tomechFooterData.CurrencyTypeID = itemx.CurrencyTypeID; ;
-                            tomechFooterData.CurrencyType = itemx.CurrencyType;
-                            tomechFooterData.Count = itemx.Count;
-                            tomechFooterData.CDAmount = itemx.CDAmount;
-                            tomechFooterData.AddedDate = AddedDate;
-                            session.Merge<ReCashupDeclarationHistoryFooter>(tomechFooterData);
+                            addedDate = DateTime.Now.AddSeconds(1);
+                            historyFooter.ProjectID = footer.ProjectID;
+                            historyFooter.PlazaID = footer.PlazaID;
+                            historyFooter.TCUPHHID = history.TCUPHHID;
+                            historyFooter.TCUPFID = Convert.ToInt64(history.TCUPHHID.ToString() + footer.DeniminationID.ToString());
+                            historyFooter.DeniminationID = footer.DeniminationID;
+                            historyFooter.DenoShortDesc = footer.DenoShortDesc;
+                            historyFooter.CurrencyTypeID = footer.CurrencyTypeID;
+                            historyFooter.CurrencyType = footer.CurrencyType;
+                            historyFooter.Count = footer.Count;
+                            historyFooter.CDAmount = footer.CDAmount;
+                            historyFooter.AddedDate = addedDate;
+                            session.Merge(historyFooter);
                         }
-                        logMessage.AppendLine().AppendFormat("{0} footer data move to history table. and tcuphid = {1}", DateTime.Now.ToString("HH:mm:ss.fff"), tomechFooterData.TCUPHHID);
+                        logMessage.AppendLine().AppendFormat("{0} footer data move to history table. and tcuphid = {1}", DateTime.Now.ToString("HH:mm:ss.fff"), historyFooter.TCUPHHID);
 
                     }
 
-                    ManualCashupProcessHeader removesx = session.Query<ManualCashupProcessHeader>().Where(x => x.ProjectID == item.ProjectID && x.PlazaID == item.PlazaID && x.TCUPHID == item.TCUPHID).FirstOrDefault();
-                    if (removesx != null)
+                    ManualCashupProcessHeader header = session.Query<ManualCashupProcessHeader>().Where(x => x.ProjectID == item.ProjectID && x.PlazaID == item.PlazaID && x.TCUPHID == item.TCUPHID).FirstOrDefault();
+                    if (header != null)
                     {
-                        removesx.MTAMSCPID = tamscpid;
-                        removesx.ModifyDate = DateTime.Now;
-                        session.Update(removesx);
+                        header.MTAMSCPID = tamscpid;
+                        header.ModifyDate = DateTime.Now;
+                        session.Update(header);
                     }
                 }
                 logMessage.AppendLine().AppendFormat("{0} update tams cp id with consolidate id", DateTime.Now.ToString("HH:mm:ss.fff"));

@@ -31,7 +31,7 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
                         sessionFactory = Fluently.Configure()
                             .Database(MsSqlConfiguration.MsSql2008.ConnectionString(Config.ConString).ShowSql())
                             .Mappings(m => m.FluentMappings.AddFromAssemblyOf<Company>())
-                            .ExposeConfiguration(((cfg) => new SchemaExport(cfg).Create(false, false)))
+                            .ExposeConfiguration(cfg => new SchemaExport(cfg).Create(false, false))
                             .BuildSessionFactory();
                         break;
 
@@ -84,7 +84,7 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
         /// </summary>
         public static void CloseSessionFactory()
         {
-            if ((sessionFactory != null))
+            if (sessionFactory != null)
             {
                 sessionFactory.Close();
             }
@@ -120,7 +120,7 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
                             sessionFactoryLane = Fluently.Configure()
                             .Database(MsSqlConfiguration.MsSql2008.ConnectionString(conString).ShowSql())
                             .Mappings(m => m.FluentMappings.AddFromAssemblyOf<Company>())
-                            .ExposeConfiguration(((cfg) => new SchemaExport(cfg).Create(false, false)))
+                            .ExposeConfiguration(cfg => new SchemaExport(cfg).Create(false, false))
                             .BuildSessionFactory();
                             break;
 
@@ -154,7 +154,7 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
 
         public bool VerifySession(bool isLocalDb)
         {
-            var VetificationResult = true;
+            var verificationResult = true;
 
             try
             {
@@ -169,10 +169,10 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
             }
             catch (Exception)
             {
-                VetificationResult = false;
+                verificationResult = false;
             }
 
-            return VetificationResult;
+            return verificationResult;
 
         }
 
@@ -181,7 +181,7 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
         /// </summary>
         public void CloseSessionFactory()
         {
-            if ((sessionFactoryLane != null))
+            if (sessionFactoryLane != null)
             {
                 sessionFactoryLane.Close();
             }
@@ -221,7 +221,7 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
                             localDbSession = Fluently.Configure()
                             .Database(MsSqlConfiguration.MsSql2012.ConnectionString(conString).ShowSql())
                             .Mappings(m => m.FluentMappings.AddFromAssemblyOf<LaneToServerDataSynchronization.Model.LaneTransactions>())
-                            .ExposeConfiguration(((cfg) => new SchemaExport(cfg).Create(false, false)))
+                            .ExposeConfiguration(cfg => new SchemaExport(cfg).Create(false, false))
                             .BuildSessionFactory();
                         }
                         catch (Exception ex)
@@ -270,7 +270,7 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
                                 serverDbSession = Fluently.Configure()
                                     .Database(MsSqlConfiguration.MsSql2012.ConnectionString(conString).ShowSql())
                                     .Mappings(m => m.FluentMappings.AddFromAssemblyOf<LaneToServerDataSynchronization.Model.ServerTransactions>())
-                                    .ExposeConfiguration(((cfg) => new SchemaExport(cfg).Create(false, false)))
+                                    .ExposeConfiguration(cfg => new SchemaExport(cfg).Create(false, false))
                                     .BuildSessionFactory();
                             }
                             catch (Exception ex)
@@ -321,7 +321,7 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
 
         public bool VerifySession(bool isLocalDb)
         {
-            var VetificationResult = true;
+            var verificationResult = true;
 
             try
             {
@@ -336,10 +336,10 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
             }
             catch (Exception)
             {
-                VetificationResult = false;
+                verificationResult = false;
             }
 
-            return VetificationResult;
+            return verificationResult;
         }
 
         /// <summary>

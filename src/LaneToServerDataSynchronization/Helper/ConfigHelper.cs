@@ -34,7 +34,7 @@ namespace LaneToServerDataSynchronization.Helper
                 string strFilepath = "";
                 if (OpertionType == 0)
                 {
-                    strFilepath = "LaneToServerDataSynchronization" + ConfigHelper.Config.Seperator + DateTime.Now.ToString("yyyy-MM-dd") + "";
+                    strFilepath = "LaneToServerDataSynchronization" + ConfigHelper.Config.Seperator + DateTime.Now.ToString("yyyy-MM-dd");
                 }
                 // A null Drive falls back to "D:" followed by two backslashes. A non-null Drive is
                 // used as is, so it must end with a separator.
@@ -45,14 +45,9 @@ namespace LaneToServerDataSynchronization.Helper
                 }
                 string filename = Path + ConfigHelper.Config.Seperator + DateTime.Now.Hour.ToString();
                 string flnm = filename + ".txt";
-                FileStream fs = null;
-                if (File.Exists(flnm))
-                { }
-                else
+                if (!File.Exists(flnm))
                 {
-                    using (fs = File.Create(flnm)) { }
-
-                    fs.Close();
+                    using (FileStream fs = File.Create(flnm)) { }
                 }
 
                 // FileShare.ReadWrite lets other processes read or append while this entry is
@@ -68,7 +63,7 @@ namespace LaneToServerDataSynchronization.Helper
                     s.Close();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -101,9 +96,8 @@ namespace LaneToServerDataSynchronization.Helper
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var sd = ex.Message;
             }
         }
 
