@@ -89,9 +89,8 @@ namespace RalleLor.TMS.CommonLibrary.Admin.Models
         public FareOfferConfigureMapping()
         {
             // The key is ID, stored in MPFCHID and assigned by the caller. It must be set before
-            // saving.
+            // saving. FareOfferDetail has a property named MPFCHID.
             Id(x => x.ID).Column("MPFCHID").GeneratedBy.Assigned();
-            // FareOfferDetail has a property named MPFCHID.
             Map(x => x.AddedDate).CustomType("datetime");
             Map(x => x.ProjectID);
             Map(x => x.PlazaID);
